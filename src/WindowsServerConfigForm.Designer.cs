@@ -752,6 +752,7 @@ namespace ServerConfiguration
             this._btnDelete.TabIndex = 23;
             this._btnDelete.Text = "-";
             this._btnDelete.UseVisualStyleBackColor = true;
+            this._btnDelete.Click += new System.EventHandler(this._btnDelete_Click);
             // 
             // _btnAdd
             // 

@@ -184,7 +184,6 @@ namespace ServerConfiguration
             savedFiles += SaveBulkFiles(_chkAddSiteSubnets, _adsubnets);
             savedFiles += SaveBulkFiles(_chkDhcpRes, _dhcpRes);
             savedFiles += SaveBulkFiles(_chkAddDnsARec, _dnsrec);
-            savedFiles += SaveBulkFiles(_chkAddSites, _adsites);
             savedFiles += "SAVED!";
             MessageBox.Show(savedFiles, "Saved", MessageBoxButtons.OK);
         }
@@ -317,6 +316,11 @@ namespace ServerConfiguration
         private void _btnDnsRecordDelete_Click(object sender, EventArgs e)
         {
             DeleteItem(_dnsrec, _lstDnsArecords, _bndDns);
+        }
+
+        private void _btnDelete_Click(object sender, EventArgs e)
+        {
+            DeleteItem(_dhcpRes, _lstDhcpRes, _bndDHCP);
         }
     }
 }
