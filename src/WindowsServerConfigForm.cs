@@ -244,6 +244,12 @@ namespace ServerConfiguration
         private void _rbtnAddtoExistingDomain_CheckedChanged(object sender, EventArgs e)
         {
             _grpAddToDomain.Enabled = _rbtnAddtoExistingDomain.Checked;
+            // Sites and subnets are only allowed with a new domain, so leaving it clears both.
+            if (_rbtnAddtoExistingDomain.Checked)
+            {
+                _chkAddSites.Checked = _grpSites.Enabled = false;
+                _chkAddSiteSubnets.Checked = _grpSiteSubnets.Enabled = false;
+            }
         }
 
         private void _chkAddSites_CheckedChanged(object sender, EventArgs e) => CheckNewADInstall(_chkAddSites, _grpSites);

@@ -90,8 +90,11 @@ namespace ServerConfiguration
             Assert.Equal("CORP", Find<TextBox>("_txtNetName").Text);
             Assert.Equal("dc01.corp.local", Find<TextBox>("_txtDnsCn").Text);
             Assert.True(Peek("_btnPassPeek", "_txtPass"));
+            Find<CheckBox>("_chkAddSites").Checked = true;
             Find<RadioButton>("_rbtnAddtoExistingDomain").PerformClick();
             Assert.True(Find<GroupBox>("_grpAddToDomain").Enabled);
+            Assert.False(Find<CheckBox>("_chkAddSites").Checked);
+            Assert.False(Find<GroupBox>("_grpSites").Enabled);
         }
 
         [Fact]
