@@ -1207,7 +1207,7 @@ namespace ServerConfiguration
             this._btnWDSSave.TabIndex = 20;
             this._btnWDSSave.Text = "Save WDS Config";
             this._btnWDSSave.UseVisualStyleBackColor = true;
-            this._btnWDSSave.Click += new System.EventHandler(this.button2_Click);
+            this._btnWDSSave.Click += new System.EventHandler(this._btnWDSSave_Click);
             // 
             // _grpWDS
             // 

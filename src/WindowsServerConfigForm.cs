@@ -160,7 +160,7 @@ namespace ServerConfiguration
             return results;
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void _btnWDSSave_Click(object sender, EventArgs e)
         {
             var wdslist = GetValues(_wdstboxes);
             sconfig.SaveConfig(Role.WDS, wdslist);
