@@ -169,8 +169,8 @@ namespace ServerConfiguration
 
         private void _btnSaveDns_Click(object sender, EventArgs e)
         {
-            var adnslist = new List<string> { _txtDnsCn.Text, _chkAddDnsARec.Checked.ToString() };
-            sconfig.SaveConfig(Role.DNS, adnslist);
+            var dnslist = new List<string> { _txtDnsCn.Text, _chkAddDnsARec.Checked.ToString() };
+            sconfig.SaveConfig(Role.DNS, dnslist);
             MessageBox.Show("DNS configs saved!", "Saved", MessageBoxButtons.OK);
         }
 
@@ -205,13 +205,13 @@ namespace ServerConfiguration
 
         private void _txtDCName_Leave(object sender, EventArgs e)
         {
-            string _ad = _txtDCName.Text;
+            string dcname = _txtDCName.Text;
             string domain = _txtDomainName.Text;
             // Both names are needed. For example, "dc01" and "corp.local" give "dc01.corp.local".
             // This runs only when leaving the DC name box, so the domain should be filled in
             // first.
-            if (!string.IsNullOrWhiteSpace(_ad) && !string.IsNullOrWhiteSpace(domain))
-                _txtDnsCn.Text = _ad + "." + domain;
+            if (!string.IsNullOrWhiteSpace(dcname) && !string.IsNullOrWhiteSpace(domain))
+                _txtDnsCn.Text = dcname + "." + domain;
         }
 
         private void _btnPeekRemPass_MouseUp(object sender, MouseEventArgs e) => _txtRemPass.UseSystemPasswordChar = true;
